@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace ScInterop
+{
+    /// <summary>
+    /// Zoom control interface; no matching handler interface is declared among these.
+    /// </summary>
+    [Guid("B66FD791-1C14-428F-913C-B5C8C07CA1E1")]
+    [TypeLibType(4304)]
+    [ComImport]
+    public interface _Bar02TbrZoom01Control01II
+    {
+        /// <summary>
+        /// Refresh uses DispId 0x60030000 and returns a VARIANT as object.
+        /// </summary>
+        [DispId(0x60030000)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object ViewControlRefresh();
+    }
+}
