@@ -1,6 +1,13 @@
 namespace ScInterop {
   using System;
+  using System.Runtime.CompilerServices;
   using System.Runtime.InteropServices;
+
+  [ComImport()]
+  [CoClass(typeof(Bar02TbrZoom01Control01IIClass))]
+  [Guid("A68161F0-B8AA-46D9-8C31-1C414CFD1CD7")]
+  public interface Bar02TbrZoom01Control01II : _Bar02TbrZoom01Control01II {
+  }
 
   /// <summary>
   /// The Guid is the CLSID used to create this coclass, so it must stay unchanged for activation to
@@ -13,9 +20,16 @@ namespace ScInterop {
   public class Bar02TbrZoom01Control01IIClass : _Bar02TbrZoom01Control01II, Bar02TbrZoom01Control01II {
     
     // Method Bar02TbrZoom01Control01II.ViewControlRefresh
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809344)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ViewControlRefresh();
+  }
+
+  [ComImport()]
+  [CoClass(typeof(Bar02TbrZoom01Handler01IIClass))]
+  [Guid("C3ACD3B5-A118-4FDB-A4F7-845B4102E753")]
+  public interface Bar02TbrZoom01Handler01II : _Bar02TbrZoom01Handler01II {
   }
 
   /// <summary>
@@ -30,44 +44,58 @@ namespace ScInterop {
   public class Bar02TbrZoom01Handler01IIClass : _Bar02TbrZoom01Handler01II, Bar02TbrZoom01Handler01II {
     
     // Method Bar02TbrZoom01Handler01II.FunctionByIdBeg
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809344)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object FunctionByIdBeg([In()] int FunctionId);
     
     // Method Bar02TbrZoom01Handler01II.FunctionByIdEnd
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809345)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object FunctionByIdEnd([In()] int FunctionId);
     
     // Method Bar02TbrZoom01Handler01II.ToolbarDummy01ClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809346)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarDummy01ClickHandler();
     
     // Method Bar02TbrZoom01Handler01II.ToolbarShowSwitchClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809347)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarShowSwitchClickHandler();
     
     // Method Bar02TbrZoom01Handler01II.ToolbarFloatSwitchClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809348)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarFloatSwitchClickHandler();
     
     // Method Bar02TbrZoom01Handler01II.ZoomApplyClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809349)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ZoomApplyClickHandler();
     
     // Method Bar02TbrZoom01Handler01II.ZoomMinusClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809350)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ZoomMinusClickHandler();
     
     // Method Bar02TbrZoom01Handler01II.ZoomPlusClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809351)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ZoomPlusClickHandler();
+  }
+
+  [ComImport()]
+  [CoClass(typeof(Bar02TbrFind01Handler01IIClass))]
+  [Guid("BAE9C28A-0331-4955-A02A-D492FDCE4ED1")]
+  public interface Bar02TbrFind01Handler01II : _Bar02TbrFind01Handler01II {
   }
 
   /// <summary>
@@ -81,59 +109,76 @@ namespace ScInterop {
   public class Bar02TbrFind01Handler01IIClass : _Bar02TbrFind01Handler01II, Bar02TbrFind01Handler01II {
     
     // Method Bar02TbrFind01Handler01II.FunctionByIdBeg
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809344)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object FunctionByIdBeg([In()] int FunctionId);
     
     // Method Bar02TbrFind01Handler01II.FunctionByIdEnd
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809345)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object FunctionByIdEnd([In()] int FunctionId);
     
     // Method Bar02TbrFind01Handler01II.ToolbarDummy01ClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809346)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarDummy01ClickHandler();
     
     // Method Bar02TbrFind01Handler01II.ToolbarShowSwitchClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809347)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarShowSwitchClickHandler();
     
     // Method Bar02TbrFind01Handler01II.ToolbarFloatSwitchClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809348)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarFloatSwitchClickHandler();
     
     // Method Bar02TbrFind01Handler01II.FindPreviousClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809349)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object FindPreviousClickHandler();
     
     // Method Bar02TbrFind01Handler01II.FindNextClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809350)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object FindNextClickHandler();
     
     // Method Bar02TbrFind01Handler01II.FindAllClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809351)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object FindAllClickHandler();
     
     // Method Bar02TbrFind01Handler01II.ReplacePreviousClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809352)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ReplacePreviousClickHandler();
     
     // Method Bar02TbrFind01Handler01II.ReplaceNextClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809353)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ReplaceNextClickHandler();
     
     // Method Bar02TbrFind01Handler01II.ReplaceAllClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809354)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ReplaceAllClickHandler();
+  }
+
+  [ComImport()]
+  [CoClass(typeof(Bar02TbrFind01Control01IIClass))]
+  [Guid("FECBFB04-FADA-4068-881A-98076E748D7A")]
+  public interface Bar02TbrFind01Control01II : _Bar02TbrFind01Control01II {
   }
 
   /// <summary>
@@ -147,9 +192,16 @@ namespace ScInterop {
   public class Bar02TbrFind01Control01IIClass : _Bar02TbrFind01Control01II, Bar02TbrFind01Control01II {
     
     // Method Bar02TbrFind01Control01II.ViewControlRefresh
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809344)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ViewControlRefresh();
+  }
+
+  [ComImport()]
+  [CoClass(typeof(Bar02TbrOlap01Control01IIClass))]
+  [Guid("F8B4E58C-4521-459C-820B-69A2ED383E21")]
+  public interface Bar02TbrOlap01Control01II : _Bar02TbrOlap01Control01II {
   }
 
   /// <summary>
@@ -163,9 +215,16 @@ namespace ScInterop {
   public class Bar02TbrOlap01Control01IIClass : _Bar02TbrOlap01Control01II, Bar02TbrOlap01Control01II {
     
     // Method Bar02TbrOlap01Control01II.ViewControlRefresh
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809344)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ViewControlRefresh();
+  }
+
+  [ComImport()]
+  [CoClass(typeof(Bar02TbrOlap01Handler01IIClass))]
+  [Guid("37708ECC-6FAC-4C16-86D4-57FE38054F1A")]
+  public interface Bar02TbrOlap01Handler01II : _Bar02TbrOlap01Handler01II {
   }
 
   /// <summary>
@@ -180,61 +239,73 @@ namespace ScInterop {
   public class Bar02TbrOlap01Handler01IIClass : _Bar02TbrOlap01Handler01II, Bar02TbrOlap01Handler01II {
     
     // Method Bar02TbrOlap01Handler01II.FunctionByIdBeg
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809344)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object FunctionByIdBeg([In()] int FunctionId);
     
     // Method Bar02TbrOlap01Handler01II.FunctionByIdEnd
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809345)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object FunctionByIdEnd([In()] int FunctionId);
     
     // Method Bar02TbrOlap01Handler01II.ToolbarDummy01ClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809346)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarDummy01ClickHandler();
     
     // Method Bar02TbrOlap01Handler01II.ToolbarShowSwitchClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809347)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarShowSwitchClickHandler();
     
     // Method Bar02TbrOlap01Handler01II.ToolbarFloatSwitchClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809348)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarFloatSwitchClickHandler();
     
     // Method Bar02TbrOlap01Handler01II.LayoutApplyClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809349)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object LayoutApplyClickHandler();
     
     // Method Bar02TbrOlap01Handler01II.LayoutAddClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809350)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object LayoutAddClickHandler();
     
     // Method Bar02TbrOlap01Handler01II.LayoutDeleteClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809351)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object LayoutDeleteClickHandler();
     
     // Method Bar02TbrOlap01Handler01II.LayoutModifyClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809352)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object LayoutModifyClickHandler();
     
     // Method Bar02TbrOlap01Handler01II.LayoutSaveClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809353)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object LayoutSaveClickHandler();
     
     // Method Bar02TbrOlap01Handler01II.LayoutMeasureClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809354)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object LayoutMeasureClickHandler();
     
     // Method Bar02TbrOlap01Handler01II.LayoutFactClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809355)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object LayoutFactClickHandler();
@@ -395,6 +466,12 @@ namespace ScInterop {
     public short hideContent;
   }
 
+  [ComImport()]
+  [CoClass(typeof(Bar02TbrPage01Handler01IIClass))]
+  [Guid("79D0F4A0-5950-43C2-A07F-D8658E559358")]
+  public interface Bar02TbrPage01Handler01II : _Bar02TbrPage01Handler01II {
+  }
+
   /// <summary>
   /// Page navigation members take DispIds 1610809349 to 1610809353 after the five common ones; a
   /// member added here needs the next free number, not a reused one.
@@ -406,54 +483,70 @@ namespace ScInterop {
   public class Bar02TbrPage01Handler01IIClass : _Bar02TbrPage01Handler01II, Bar02TbrPage01Handler01II {
     
     // Method Bar02TbrPage01Handler01II.FunctionByIdBeg
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809344)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object FunctionByIdBeg([In()] int FunctionId);
     
     // Method Bar02TbrPage01Handler01II.FunctionByIdEnd
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809345)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object FunctionByIdEnd([In()] int FunctionId);
     
     // Method Bar02TbrPage01Handler01II.ToolbarDummy01ClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809346)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarDummy01ClickHandler();
     
     // Method Bar02TbrPage01Handler01II.ToolbarShowSwitchClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809347)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarShowSwitchClickHandler();
     
     // Method Bar02TbrPage01Handler01II.ToolbarFloatSwitchClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809348)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarFloatSwitchClickHandler();
     
     // Method Bar02TbrPage01Handler01II.PageApplyClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809349)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object PageApplyClickHandler();
     
     // Method Bar02TbrPage01Handler01II.PagePreviousClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809350)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object PagePreviousClickHandler();
     
     // Method Bar02TbrPage01Handler01II.PageNextClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809351)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object PageNextClickHandler();
     
     // Method Bar02TbrPage01Handler01II.PageFirstClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809352)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object PageFirstClickHandler();
     
     // Method Bar02TbrPage01Handler01II.PageLastClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809353)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object PageLastClickHandler();
+  }
+
+  [ComImport()]
+  [CoClass(typeof(Bar02TbrPage01Control01IIClass))]
+  [Guid("DE60ED58-5C03-4D42-9F0C-ED8ED7A71BCB")]
+  public interface Bar02TbrPage01Control01II : _Bar02TbrPage01Control01II {
   }
 
   [ComImport()]
@@ -463,9 +556,16 @@ namespace ScInterop {
   public class Bar02TbrPage01Control01IIClass : _Bar02TbrPage01Control01II, Bar02TbrPage01Control01II {
     
     // Method Bar02TbrPage01Control01II.ViewControlRefresh
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809344)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ViewControlRefresh();
+  }
+
+  [ComImport()]
+  [CoClass(typeof(Bar02TbrSearch01Handler01IIClass))]
+  [Guid("DFC3DBF2-81C1-4ADA-A6D3-60B2D7806E06")]
+  public interface Bar02TbrSearch01Handler01II : _Bar02TbrSearch01Handler01II {
   }
 
   /// <summary>
@@ -478,39 +578,52 @@ namespace ScInterop {
   public class Bar02TbrSearch01Handler01IIClass : _Bar02TbrSearch01Handler01II, Bar02TbrSearch01Handler01II {
     
     // Method Bar02TbrSearch01Handler01II.FunctionByIdBeg
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809344)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object FunctionByIdBeg([In()] int FunctionId);
     
     // Method Bar02TbrSearch01Handler01II.FunctionByIdEnd
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809345)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object FunctionByIdEnd([In()] int FunctionId);
     
     // Method Bar02TbrSearch01Handler01II.ToolbarDummy01ClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809346)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarDummy01ClickHandler();
     
     // Method Bar02TbrSearch01Handler01II.ToolbarShowSwitchClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809347)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarShowSwitchClickHandler();
     
     // Method Bar02TbrSearch01Handler01II.ToolbarFloatSwitchClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809348)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarFloatSwitchClickHandler();
     
     // Method Bar02TbrSearch01Handler01II.SearchAddClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809349)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object SearchAddClickHandler();
     
     // Method Bar02TbrSearch01Handler01II.SearchSwitchClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809350)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object SearchSwitchClickHandler();
+  }
+
+  [ComImport()]
+  [CoClass(typeof(Bar02TbrSearch01Control01IIClass))]
+  [Guid("DEFE686D-CE97-4C38-9807-345D119D2B3F")]
+  public interface Bar02TbrSearch01Control01II : _Bar02TbrSearch01Control01II {
   }
 
   [ComImport()]
@@ -520,9 +633,16 @@ namespace ScInterop {
   public class Bar02TbrSearch01Control01IIClass : _Bar02TbrSearch01Control01II, Bar02TbrSearch01Control01II {
     
     // Method Bar02TbrSearch01Control01II.ViewControlRefresh
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809344)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ViewControlRefresh();
+  }
+
+  [ComImport()]
+  [CoClass(typeof(Bar02TbrMessage01Control01IIClass))]
+  [Guid("99C2998B-EF70-4437-AD08-C7459A5F480A")]
+  public interface Bar02TbrMessage01Control01II : _Bar02TbrMessage01Control01II {
   }
 
   [ComImport()]
@@ -532,9 +652,16 @@ namespace ScInterop {
   public class Bar02TbrMessage01Control01IIClass : _Bar02TbrMessage01Control01II, Bar02TbrMessage01Control01II {
     
     // Method Bar02TbrMessage01Control01II.ViewControlRefresh
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809344)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ViewControlRefresh();
+  }
+
+  [ComImport()]
+  [CoClass(typeof(Bar02TbrMessage01Handler01IIClass))]
+  [Guid("9D8E600B-4760-4E75-A4BA-9A8C4508AA26")]
+  public interface Bar02TbrMessage01Handler01II : _Bar02TbrMessage01Handler01II {
   }
 
   /// <summary>
@@ -547,26 +674,31 @@ namespace ScInterop {
   public class Bar02TbrMessage01Handler01IIClass : _Bar02TbrMessage01Handler01II, Bar02TbrMessage01Handler01II {
     
     // Method Bar02TbrMessage01Handler01II.FunctionByIdBeg
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809344)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object FunctionByIdBeg([In()] int FunctionId);
     
     // Method Bar02TbrMessage01Handler01II.FunctionByIdEnd
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809345)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object FunctionByIdEnd([In()] int FunctionId);
     
     // Method Bar02TbrMessage01Handler01II.ToolbarDummy01ClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809346)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarDummy01ClickHandler();
     
     // Method Bar02TbrMessage01Handler01II.ToolbarShowSwitchClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809347)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarShowSwitchClickHandler();
     
     // Method Bar02TbrMessage01Handler01II.ToolbarFloatSwitchClickHandler
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809348)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ToolbarFloatSwitchClickHandler();

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace ScInterop
 {
     /// <summary>
-    /// Zoom control interface; no matching handler interface is declared among these.
+    /// Zoom control interface; its handler is _Bar02TbrZoom01Handler01II.
     /// </summary>
     [Guid("B66FD791-1C14-428F-913C-B5C8C07CA1E1")]
     [TypeLibType(4304)]

@@ -5,26 +5,18 @@ using System.Runtime.InteropServices;
 namespace ScInterop
 {
     /// <summary>
-    /// COM import of a dual interface; TypeLibType 4304 marks it hidden, dual and dispatchable, so
-    /// calls may go through IDispatch by DispId.
+    /// Zoom handler; three buttons follow the five shared members.
     /// </summary>
-    [Guid("C46E2469-E25E-415D-80C5-FAF38FA9E371")]
+    [Guid("A00C37E7-5B75-4A54-9D9E-B433B91D3115")]
     [TypeLibType(4304)]
     [ComImport]
-    public interface _Bar02TbrFact01Handler01II
+    public interface _Bar02TbrZoom01Handler01II
     {
-        /// <summary>
-        /// DispIds run in declaration order from 0x60030000; changing an id or the member order
-        /// breaks late-bound callers.
-        /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030000)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object FunctionByIdBeg([In] int FunctionId);
 
-        /// <summary>
-        /// Paired with FunctionByIdBeg at the next DispId; the same FunctionId is passed to both.
-        /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030001)]
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -40,41 +32,27 @@ namespace ScInterop
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarShowSwitchClickHandler();
 
-        /// <summary>
-        /// DispIds 0 to 4 match across every handler interface here, so toolbar-wide actions share
-        /// ids.
-        /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030004)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarFloatSwitchClickHandler();
 
         /// <summary>
-        /// Toolbar-specific buttons start at DispId 0x60030005.
+        /// Zoom buttons hold DispIds 0x60030005 to 0x60030007.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030005)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        object FactAddClickHandler();
+        object ZoomApplyClickHandler();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030006)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        object FactDeleteClickHandler();
+        object ZoomMinusClickHandler();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030007)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        object FactModifyClickHandler();
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x60030008)]
-        [return: MarshalAs(UnmanagedType.Struct)]
-        object FactViewClickHandler();
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x60030009)]
-        [return: MarshalAs(UnmanagedType.Struct)]
-        object FactSaveClickHandler();
+        object ZoomPlusClickHandler();
     }
 }

@@ -92,6 +92,90 @@ namespace ScInterop
         public virtual extern object ChildParent([System.Runtime.InteropServices.InAttribute()] bool yes);
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("66981733-251F-4ACF-A3F3-48212767A4D6")]
+    public interface _WindowStarterII
+    {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809350)]
+        object WindowCreate([System.Runtime.InteropServices.InAttribute()] bool yes);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809351)]
+        object WindowShow([System.Runtime.InteropServices.InAttribute()] bool yes);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809352)]
+        object WindowProperty([System.Runtime.InteropServices.InAttribute()] bool yes);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809353)]
+        object WindowPlacementDeserialize([System.Runtime.InteropServices.InAttribute()] bool yes);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809354)]
+        object BaringSupport([System.Runtime.InteropServices.InAttribute()] bool yes);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809355)]
+        object BaringDeserialize([System.Runtime.InteropServices.InAttribute()] bool yes);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809356)]
+        object BaringInstance([System.Runtime.InteropServices.InAttribute()] bool yes);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809357)]
+        object BaringLink([System.Runtime.InteropServices.InAttribute()] bool yes);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809358)]
+        object DockingSupport([System.Runtime.InteropServices.InAttribute()] bool yes);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809359)]
+        object DockingDeserialize([System.Runtime.InteropServices.InAttribute()] bool yes);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809360)]
+        object DockingInstance([System.Runtime.InteropServices.InAttribute()] bool yes);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809361)]
+        object DockingLink([System.Runtime.InteropServices.InAttribute()] bool yes);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809362)]
+        object ParentChild([System.Runtime.InteropServices.InAttribute()] bool yes);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809363)]
+        object ChildParent([System.Runtime.InteropServices.InAttribute()] bool yes);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WindowStarterIIClass))]
+    [System.Runtime.InteropServices.GuidAttribute("1939C673-264E-4D01-86BA-87153E27549F")]
+    public interface WindowStarterII : _WindowStarterII
+    {
+    }
+
     /// <summary>
     /// For a ComImport dual interface, the runtime builds vtable calls from the order in which
     /// members are declared here. Reordering, inserting or removing members shifts every later
