@@ -49,7 +49,7 @@ namespace ScInterop
         object ToolbarFloatSwitchClickHandler();
         /// <summary>
         /// Apply, Add, Delete, Modify, Save and SaveAs take DispIds 1610809349 to 1610809354 in
-        /// that order, the longest run among the handlers.
+        /// that order.
         /// </summary>
         [DispId(1610809349)]
         [return: MarshalAs(UnmanagedType.Struct)]
