@@ -7,7 +7,7 @@ namespace ScInterop
     /// <summary>
     /// Find handler; the first five DispIds match the shared toolbar layout.
     /// </summary>
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("9BA69ABD-8425-456A-9B34-06A9CD01B9CB")]
     [ComImport]
     public interface _Bar02TbrFind01Handler01II

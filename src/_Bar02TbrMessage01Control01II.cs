@@ -7,7 +7,7 @@ namespace ScInterop
     /// <summary>
     /// The refresh member sits at DispId 0x60030000, as in every control interface here.
     /// </summary>
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("B8956AB6-F15D-4518-B889-D7E293FFBFBD")]
     [ComImport]
     public interface _Bar02TbrMessage01Control01II

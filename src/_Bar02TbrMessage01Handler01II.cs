@@ -8,7 +8,7 @@ namespace ScInterop
     /// Message handler declares only the five shared members, DispIds 0x60030000 to 0x60030004.
     /// </summary>
     [Guid("924F578D-080F-41BA-8DB8-52E9EC4E9222")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _Bar02TbrMessage01Handler01II
     {

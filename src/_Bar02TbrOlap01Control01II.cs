@@ -8,7 +8,7 @@ namespace ScInterop
     /// Layout control interface; refresh shares the same DispId as the other toolbars.
     /// </summary>
     [Guid("E3847C03-57EE-4BBD-B347-80AFD275579D")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _Bar02TbrOlap01Control01II
     {

@@ -8,7 +8,7 @@ namespace ScInterop
     /// Layout handler has the widest id range here, ending at 0x6003000B.
     /// </summary>
     [Guid("DA5C9A98-DD17-4C2B-99AF-BB0110530AF5")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _Bar02TbrOlap01Handler01II
     {

@@ -8,7 +8,7 @@ namespace ScInterop
     /// Paging control interface with the shared refresh DispId.
     /// </summary>
     [Guid("3DDB3A73-1947-4860-B5B9-4551A5EC81E9")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _Bar02TbrPage01Control01II
     {

@@ -8,7 +8,7 @@ namespace ScInterop
     /// Paging handler; DispIds 0 to 4 keep the shared toolbar layout.
     /// </summary>
     [Guid("02400C2A-3567-4C3C-8A7E-8CC2D7B41A2D")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _Bar02TbrPage01Handler01II
     {

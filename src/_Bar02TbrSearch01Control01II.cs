@@ -7,7 +7,7 @@ namespace ScInterop
     /// <summary>
     /// Search control interface exposing the common refresh slot.
     /// </summary>
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("0CFBAF91-08AA-418A-B9B7-3B46000351E7")]
     [ComImport]
     public interface _Bar02TbrSearch01Control01II

@@ -8,7 +8,7 @@ namespace ScInterop
     /// Search handler; only two buttons follow the five shared members.
     /// </summary>
     [Guid("AC85F985-F512-4574-8CA9-072B3FCA7644")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _Bar02TbrSearch01Handler01II
     {

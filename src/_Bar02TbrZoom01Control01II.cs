@@ -8,7 +8,7 @@ namespace ScInterop
     /// Zoom control interface; its handler is _Bar02TbrZoom01Handler01II.
     /// </summary>
     [Guid("B66FD791-1C14-428F-913C-B5C8C07CA1E1")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _Bar02TbrZoom01Control01II
     {

@@ -8,7 +8,7 @@ namespace ScInterop
     /// Zoom handler; three buttons follow the five shared members.
     /// </summary>
     [Guid("A00C37E7-5B75-4A54-9D9E-B433B91D3115")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _Bar02TbrZoom01Handler01II
     {
